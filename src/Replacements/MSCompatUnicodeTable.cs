@@ -1,0 +1,5 @@
+namespace Replacements {
+	public class MSCompatUnicodeTable {
+		public static bool IsReady { get { return false; } }
+	}
+}
