@@ -1,0 +1,11 @@
+Replacements.dll: src/Replacements/*.cs
+	mcs -target:library -out:$@ $^
+%.exe: Replacements.dll %/*.cs
+	mcs -r:$^ -out:$@
+test: tests.exe
+	mono $<
+example: example.exe
+	mono $<
+clean:
+	rm -f *.dll *.exe
+.PHONY: test example clean
