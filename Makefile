@@ -1,7 +1,7 @@
 Replacements.dll: src/Replacements/*.cs
 	mcs -target:library -out:$@ $^
 %.exe: Replacements.dll %/*.cs
-	mcs -r:$^ -out:$@
+	mcs -r:$< -out:$@ $*/*.cs
 test: tests.exe
 	mono $<
 example: example.exe
